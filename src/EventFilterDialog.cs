@@ -286,10 +286,10 @@ namespace VellaRa
 
       // A ListViewItem can belong to only one ListView, so each item is removed from the selected
       // view before it is added to the available one.
-      foreach (ListViewItem item in lst_SelectedEnt.Items)
+      foreach (ListViewItem item in new System.Collections.ArrayList(lst_SelectedEnt.Items))
       { lst_SelectedEnt.Items.Remove(item); lst_AvailableEnt.Items.Add(item); }
 
-      foreach (ListViewItem item in lst_SelectedMessages.Items)
+      foreach (ListViewItem item in new System.Collections.ArrayList(lst_SelectedMessages.Items))
       { lst_SelectedMessages.Items.Remove(item); lst_AvailableMessages.Items.Add(item); }
     }
 
@@ -322,7 +322,7 @@ namespace VellaRa
     private void btn_SelectAllEntrance_Click(object sender, System.EventArgs e)
     {
       APE_Entrance entr; ListViewItem item;
-      foreach (ListViewItem selItem in lst_AvailableEnt.Items)
+      foreach (ListViewItem selItem in new System.Collections.ArrayList(lst_AvailableEnt.Items))
       {
         entr = selItem.Tag as APE_Entrance;
         item = new ListViewItem(entr.Name); item.Tag = entr;
@@ -353,7 +353,7 @@ namespace VellaRa
     private void btn_RevokeAllEntrance_Click(object sender, System.EventArgs e)
     {
       APE_Entrance entr; ListViewItem item;
-      foreach (ListViewItem selItem in lst_SelectedEnt.Items)
+      foreach (ListViewItem selItem in new System.Collections.ArrayList(lst_SelectedEnt.Items))
       {
         entr = selItem.Tag as APE_Entrance;
         item = new ListViewItem(entr.Name); item.Tag = entr;
@@ -388,7 +388,7 @@ namespace VellaRa
     private void btn_AssignAllMessages_Click(object sender, System.EventArgs e)
     {
       APE_Message msg; ListViewItem item;
-      foreach (ListViewItem lvi in lst_AvailableMessages.Items)
+      foreach (ListViewItem lvi in new System.Collections.ArrayList(lst_AvailableMessages.Items))
       {
         msg = lvi.Tag as APE_Message;
         item = new ListViewItem(msg.Name); item.Tag = msg;
@@ -419,7 +419,7 @@ namespace VellaRa
     private void btn_RevokeAllMessages_Click(object sender, System.EventArgs e)
     {
       APE_Message msg; ListViewItem item;
-      foreach (ListViewItem lvi in lst_SelectedMessages.Items)
+      foreach (ListViewItem lvi in new System.Collections.ArrayList(lst_SelectedMessages.Items))
       {
         msg = lvi.Tag as APE_Message;
         item = new ListViewItem(msg.Name); item.Tag = msg;

@@ -160,4 +160,50 @@ public class EventFilterDialogTests : IDisposable
     Assert.Same(selectedMessages, dlg.SelectedMessagesList);
     Assert.Equal(new[] { 3, 17 }, selectedMessages.Select(m => m.No));
   }
+
+  [Fact]
+  public void TheAllButtonsMoveEveryItem()
+  {
+    dlg.Show();
+    string[] entrances = { "East", "North", "South", "West" }, messages = { "Denied", "Forced", "Granted", "Held" };
+
+    Press("btn_SelectAllEntrance");
+    Press("btn_AssignAllMessages");
+    Assert.Empty(Names("lst_AvailableEnt"));
+    Assert.Empty(Names("lst_AvailableMessages"));
+    Assert.Equal(entrances, Names("lst_SelectedEnt").OrderBy(n => n));
+    Assert.Equal(messages, Names("lst_SelectedMessages").OrderBy(n => n));
+
+    Press("btn_RevokeAllEntrance");
+    Press("btn_RevokeAllMessages");
+    Assert.Empty(Names("lst_SelectedEnt"));
+    Assert.Empty(Names("lst_SelectedMessages"));
+    Assert.Equal(entrances, Names("lst_AvailableEnt").OrderBy(n => n));
+    Assert.Equal(messages, Names("lst_AvailableMessages").OrderBy(n => n));
+  }
+
+  [Fact]
+  public void ClearResetsEveryField()
+  {
+    dlg.Show();
+    Find<Control>("mtb_FromDate").Text = "2020/01/01";
+    Find<Control>("mtb_ToDate").Text = "2020/01/02";
+    Find<Control>("txt_LastName").Text = "Smith";
+    Find<Control>("txt_CardNo").Text = "42";
+    Find<Control>("txt_Company").Text = "ACME";
+    Highlight("lst_AvailableEnt", "North", "South");
+    Press("btn_SelectEntrance");
+    Highlight("lst_AvailableMessages", "Denied", "Forced");
+    Press("btn_AssignMessage");
+
+    Press("btn_Clear");
+    string today = DateTime.Now.ToString("yyyyMMdd");
+    Assert.Equal(today, dlg.FromDate);
+    Assert.Equal(today, dlg.ToDate);
+    Assert.Equal("", dlg.LastName + dlg.CardNo + dlg.Company);
+    Assert.Empty(Names("lst_SelectedEnt"));
+    Assert.Empty(Names("lst_SelectedMessages"));
+    Assert.Equal(4, Names("lst_AvailableEnt").Length);
+    Assert.Equal(4, Names("lst_AvailableMessages").Length);
+  }
 }
