@@ -37,7 +37,7 @@ namespace VellaRa
       } 
       set {m_SelectedEntrancelist = value;} 
     }
-    private string m_SelectedEntracnes;
+    private string m_SelectedEntrances;
     /// <summary>
     /// Names of the selected entrances joined with ";", for example "A;B". It is empty when nothing
     /// is selected.
@@ -46,16 +46,16 @@ namespace VellaRa
     { 
       get 
       { 
-        m_SelectedEntracnes = string.Empty;
+        m_SelectedEntrances = string.Empty;
         foreach (ListViewItem lvi in lst_SelectedEnt.Items) 
         {
           APE_Entrance entr = lvi.Tag as APE_Entrance;
           // Add the separator only between names, so there is no leading or trailing ";".
-          if (m_SelectedEntracnes != string.Empty)
-          { m_SelectedEntracnes += ";";}
-          m_SelectedEntracnes += entr.Name;
+          if (m_SelectedEntrances != string.Empty)
+          { m_SelectedEntrances += ";";}
+          m_SelectedEntrances += entr.Name;
         }
-        return m_SelectedEntracnes;
+        return m_SelectedEntrances;
       } 
     }
 
@@ -176,7 +176,7 @@ namespace VellaRa
     private System.Windows.Forms.Label lbl_AvailableEntrance;
     private System.Windows.Forms.Label lbl_SelectedEntrance;
     private System.Windows.Forms.Button btn_RevokeAllEntrance;
-    private System.Windows.Forms.Button btn_RevokeEntracne;
+    private System.Windows.Forms.Button btn_RevokeEntrance;
     private System.Windows.Forms.Button btn_SelectAllEntrance;
     private System.Windows.Forms.Button btn_SelectEntrance;
     private System.Windows.Forms.GroupBox grp_Messages;
@@ -190,7 +190,7 @@ namespace VellaRa
     private System.Windows.Forms.Button btn_AssignMessage;
     private System.Windows.Forms.TextBox txt_Company;
     private System.Windows.Forms.Label lbl_Company;
-    private System.Windows.Forms.ColumnHeader col_AvlEntracne;
+    private System.Windows.Forms.ColumnHeader col_AvlEntrance;
     private System.Windows.Forms.ColumnHeader col_SelEntrance;
     private System.Windows.Forms.ColumnHeader col_AvailableMessage;
     private System.Windows.Forms.ColumnHeader col_SelMessage;
@@ -331,7 +331,7 @@ namespace VellaRa
       }
     }
 
-    private void btn_RevokeEntracne_Click(object sender, System.EventArgs e)
+    private void btn_RevokeEntrance_Click(object sender, System.EventArgs e)
     {
       if (lst_SelectedEnt.SelectedItems.Count > 0)
       {
@@ -602,13 +602,13 @@ namespace VellaRa
       this.lbl_LastName = new System.Windows.Forms.Label();
       this.grp_Entrance = new System.Windows.Forms.GroupBox();
       this.lst_AvailableEnt = new System.Windows.Forms.ListView();
-      this.col_AvlEntracne = new System.Windows.Forms.ColumnHeader();
+      this.col_AvlEntrance = new System.Windows.Forms.ColumnHeader();
       this.lst_SelectedEnt = new System.Windows.Forms.ListView();
       this.col_SelEntrance = new System.Windows.Forms.ColumnHeader();
       this.lbl_AvailableEntrance = new System.Windows.Forms.Label();
       this.lbl_SelectedEntrance = new System.Windows.Forms.Label();
       this.btn_RevokeAllEntrance = new System.Windows.Forms.Button();
-      this.btn_RevokeEntracne = new System.Windows.Forms.Button();
+      this.btn_RevokeEntrance = new System.Windows.Forms.Button();
       this.btn_SelectAllEntrance = new System.Windows.Forms.Button();
       this.btn_SelectEntrance = new System.Windows.Forms.Button();
       this.grp_Messages = new System.Windows.Forms.GroupBox();
@@ -803,7 +803,7 @@ namespace VellaRa
       this.grp_Entrance.Controls.Add(this.lbl_AvailableEntrance);
       this.grp_Entrance.Controls.Add(this.lbl_SelectedEntrance);
       this.grp_Entrance.Controls.Add(this.btn_RevokeAllEntrance);
-      this.grp_Entrance.Controls.Add(this.btn_RevokeEntracne);
+      this.grp_Entrance.Controls.Add(this.btn_RevokeEntrance);
       this.grp_Entrance.Controls.Add(this.btn_SelectAllEntrance);
       this.grp_Entrance.Controls.Add(this.btn_SelectEntrance);
       this.grp_Entrance.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -818,7 +818,7 @@ namespace VellaRa
       // lst_AvailableEnt
       // 
       this.lst_AvailableEnt.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.col_AvlEntracne});
+            this.col_AvlEntrance});
       this.lst_AvailableEnt.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
       this.lst_AvailableEnt.FullRowSelect = true;
       this.lst_AvailableEnt.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.None;
@@ -831,9 +831,9 @@ namespace VellaRa
       this.lst_AvailableEnt.View = System.Windows.Forms.View.Details;
       this.lst_AvailableEnt.DoubleClick += new System.EventHandler(this.lst_AvailableEnt_DoubleClick);
       // 
-      // col_AvlEntracne
+      // col_AvlEntrance
       // 
-      this.col_AvlEntracne.Width = 212;
+      this.col_AvlEntrance.Width = 212;
       // 
       // lst_SelectedEnt
       // 
@@ -891,19 +891,19 @@ namespace VellaRa
       this.btn_RevokeAllEntrance.UseVisualStyleBackColor = false;
       this.btn_RevokeAllEntrance.Click += new System.EventHandler(this.btn_RevokeAllEntrance_Click);
       // 
-      // btn_RevokeEntracne
+      // btn_RevokeEntrance
       // 
-      this.btn_RevokeEntracne.BackColor = System.Drawing.Color.White;
-      this.btn_RevokeEntracne.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Italic);
-      this.btn_RevokeEntracne.ForeColor = System.Drawing.Color.Black;
-      this.btn_RevokeEntracne.Image = ((System.Drawing.Image)(resources.GetObject("btn_RevokeEntracne.Image")));
-      this.btn_RevokeEntracne.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-      this.btn_RevokeEntracne.Location = new System.Drawing.Point(268, 184);
-      this.btn_RevokeEntracne.Name = "btn_RevokeEntracne";
-      this.btn_RevokeEntracne.Size = new System.Drawing.Size(34, 30);
-      this.btn_RevokeEntracne.TabIndex = 6;
-      this.btn_RevokeEntracne.UseVisualStyleBackColor = false;
-      this.btn_RevokeEntracne.Click += new System.EventHandler(this.btn_RevokeEntracne_Click);
+      this.btn_RevokeEntrance.BackColor = System.Drawing.Color.White;
+      this.btn_RevokeEntrance.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Italic);
+      this.btn_RevokeEntrance.ForeColor = System.Drawing.Color.Black;
+      this.btn_RevokeEntrance.Image = ((System.Drawing.Image)(resources.GetObject("btn_RevokeEntrance.Image")));
+      this.btn_RevokeEntrance.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+      this.btn_RevokeEntrance.Location = new System.Drawing.Point(268, 184);
+      this.btn_RevokeEntrance.Name = "btn_RevokeEntrance";
+      this.btn_RevokeEntrance.Size = new System.Drawing.Size(34, 30);
+      this.btn_RevokeEntrance.TabIndex = 6;
+      this.btn_RevokeEntrance.UseVisualStyleBackColor = false;
+      this.btn_RevokeEntrance.Click += new System.EventHandler(this.btn_RevokeEntrance_Click);
       // 
       // btn_SelectAllEntrance
       // 

@@ -80,7 +80,7 @@ public class EventFilterDialogTests : IDisposable
   }
 
   [Theory]
-  [InlineData("lst_AvailableEnt", "lst_SelectedEnt", "btn_SelectEntrance", "btn_RevokeEntracne", "North", "West")]
+  [InlineData("lst_AvailableEnt", "lst_SelectedEnt", "btn_SelectEntrance", "btn_RevokeEntrance", "North", "West")]
   [InlineData("lst_AvailableMessages", "lst_SelectedMessages", "btn_AssignMessage", "btn_RevokeMessage", "Denied", "Held")]
   public void HighlightedItemsMoveByButtonAndDoubleClick(string available, string selected, string select, string revoke, string first, string second)
   {
