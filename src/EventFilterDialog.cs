@@ -122,10 +122,10 @@ namespace VellaRa
     {
       get 
       { 
-        string fromDate = mtb_ToDate.Text;
-        if (fromDate.Length > 8)
-        { fromDate = fromDate.Replace("/", "").Replace("-", "").Replace(".", ""); }
-        return fromDate;
+        string toDate = mtb_ToDate.Text;
+        if (toDate.Length > 8)
+        { toDate = toDate.Replace("/", "").Replace("-", "").Replace(".", ""); }
+        return toDate;
       }
     }
     
@@ -207,18 +207,18 @@ namespace VellaRa
       
       if (m_AvailableEntrancelist.Count > 0)
       {
-        bool add; ListViewItem item;
+        bool selected; ListViewItem item;
         foreach (APE_Entrance entr in m_AvailableEntrancelist)
         {
-          add = false;
+          selected = false;
           // Matching is by No, not by reference, so an entrance whose No is already selected
           // appears only in the selected list.
           foreach (APE_Entrance selEntr in m_SelectedEntrancelist)
           {
             if (selEntr.No == entr.No)
-            { add = true; break; }
+            { selected = true; break; }
           }
-          if (!add)
+          if (!selected)
           {
             item = new ListViewItem(entr.Name); item.Tag = entr;
             lst_AvailableEnt.Items.Add(item);
@@ -242,18 +242,18 @@ namespace VellaRa
 
       if (m_Messagelist.Count > 0)
       {
-        bool add; ListViewItem item;
+        bool selected; ListViewItem item;
         foreach (APE_Message msg in m_Messagelist)
         {
-          add = false;
+          selected = false;
           // Same No-based exclusion as for entrances, so each message number sits in exactly one
           // of the two views.
-          foreach (APE_Message m_msg in m_SelectedMessagelist)
+          foreach (APE_Message selMsg in m_SelectedMessagelist)
           {
-            if (m_msg.No == msg.No)
-            { add = true; break; }
+            if (selMsg.No == msg.No)
+            { selected = true; break; }
           }
-          if (!add)
+          if (!selected)
           {
             item = new ListViewItem(msg.Name); item.Tag = msg;
             lst_AvailableMessages.Items.Add(item);
