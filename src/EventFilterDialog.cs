@@ -485,7 +485,7 @@ namespace VellaRa
           return;
         }
         int CardNo;
-        if (!int.TryParse(txt_CardNo.Text, out CardNo))
+        if (!int.TryParse(txt_CardNo.Text, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture, out CardNo))
         {
           MessageBox.Show(this, "Card No contains illegal chars.", "Demo Application", MessageBoxButtons.OK, MessageBoxIcon.Error);
           this.DialogResult = DialogResult.None;
